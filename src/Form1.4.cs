@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BigBingoCard.My;
 using Microsoft.VisualBasic;
 
 namespace BigBingoCard
@@ -166,7 +165,6 @@ namespace BigBingoCard
         /// Handlers are wired in the property setters rather than by the designer, so any code that
         /// assigns a control to one of these properties also moves its event subscription with it.
         /// </summary>
-        private NumericUpDown _NUD_WhichCard;
 
         internal virtual NumericUpDown NUD_WhichCard
         {
@@ -191,7 +189,6 @@ namespace BigBingoCard
         /// Click handler before the new instance gets one, so each handler stays attached to
         /// exactly one live control.
         /// </summary>
-        private Button _ButtonEditCards;
 
         internal virtual Button ButtonEditCards
         {
@@ -206,7 +203,6 @@ namespace BigBingoCard
             }
         }
 
-        private Button _Button_UpdateCard;
 
         internal virtual Button Button_UpdateCard
         {
@@ -221,7 +217,6 @@ namespace BigBingoCard
             }
         }
 
-        private Button _Button_ExitCardEdit;
 
         internal virtual Button Button_ExitCardEdit
         {
@@ -236,7 +231,6 @@ namespace BigBingoCard
             }
         }
 
-        private Button _Button_RandomCard;
 
         internal virtual Button Button_RandomCard
         {
@@ -262,7 +256,6 @@ namespace BigBingoCard
         /// Reassigning the item, or setting it to null, moves or removes its Click handler in the
         /// same way.
         /// </summary>
-        private MenuItem _RandomAllCards;
 
         internal virtual MenuItem RandomAllCards
         {
@@ -277,7 +270,6 @@ namespace BigBingoCard
             }
         }
 
-        private Button _Button_SaveCards;
 
         internal virtual Button Button_SaveCards
         {

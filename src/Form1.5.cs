@@ -7,7 +7,6 @@ namespace BigBingoCard
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private Button _Button_LoadCards;
         /// <summary>
         /// Each control property with a handler wraps a private field so that assigning a new
         /// control moves the event wiring with it. The designer or any later code can swap the
@@ -40,7 +39,6 @@ namespace BigBingoCard
         /// </summary>
         internal virtual RichTextBox RTB_Temp { get; set; }
 
-        private Button _Button_GetNumber;
         internal virtual Button Button_GetNumber
         {
             get { return _Button_GetNumber; }
@@ -55,7 +53,6 @@ namespace BigBingoCard
             }
         }
 
-        private Button _Button_AutoOn;
         internal virtual Button Button_AutoOn
         {
             get { return _Button_AutoOn; }
@@ -68,7 +65,6 @@ namespace BigBingoCard
             }
         }
 
-        private NumericUpDown _NumericUpDown1;
         internal virtual NumericUpDown NumericUpDown1
         {
             get { return _NumericUpDown1; }
@@ -93,7 +89,6 @@ namespace BigBingoCard
         /// therefore touch the form's controls directly. A tick cannot run while another UI handler
         /// is still running.
         /// </summary>
-        private System.Windows.Forms.Timer _Timer1;
         internal virtual System.Windows.Forms.Timer Timer1
         {
             get { return _Timer1; }
@@ -108,7 +103,6 @@ namespace BigBingoCard
             }
         }
 
-        private Button _Button_JackPot;
         internal virtual Button Button_JackPot
         {
             get { return _Button_JackPot; }
@@ -121,7 +115,6 @@ namespace BigBingoCard
             }
         }
 
-        private Button _Button_Bingo;
         internal virtual Button Button_Bingo
         {
             get { return _Button_Bingo; }
@@ -148,7 +141,6 @@ namespace BigBingoCard
         internal virtual ContextMenu ContextMenu2 { get; set; }
         internal virtual ContextMenu ContextMenu3 { get; set; }
 
-        private MenuItem _MI_SaveBingoGame;
         internal virtual MenuItem MI_SaveBingoGame
         {
             get { return _MI_SaveBingoGame; }
@@ -164,7 +156,6 @@ namespace BigBingoCard
             }
         }
 
-        private MenuItem _MI_SaveJPGame;
         internal virtual MenuItem MI_SaveJPGame
         {
             get { return _MI_SaveJPGame; }
@@ -177,7 +168,6 @@ namespace BigBingoCard
             }
         }
 
-        private MenuItem _MI_DeleteBingo;
         internal virtual MenuItem MI_DeleteBingo
         {
             get { return _MI_DeleteBingo; }
@@ -190,7 +180,6 @@ namespace BigBingoCard
             }
         }
 
-        private MenuItem _MI_DeleteJP;
         internal virtual MenuItem MI_DeleteJP
         {
             get { return _MI_DeleteJP; }
@@ -203,7 +192,6 @@ namespace BigBingoCard
             }
         }
 
-        private Button _Button_WTG;
         internal virtual Button Button_WTG
         {
             get { return _Button_WTG; }
@@ -216,7 +204,6 @@ namespace BigBingoCard
             }
         }
 
-        private Button _ButtonTY;
         internal virtual Button ButtonTY
         {
             get { return _ButtonTY; }
@@ -231,7 +218,6 @@ namespace BigBingoCard
 
         internal virtual ContextMenu ContextMenu4 { get; set; }
 
-        private MenuItem _MI_Recover;
         internal virtual MenuItem MI_Recover
         {
             get { return _MI_Recover; }
@@ -244,7 +230,6 @@ namespace BigBingoCard
             }
         }
 
-        private Button _Button_GLALL;
         internal virtual Button Button_GLALL
         {
             get { return _Button_GLALL; }
@@ -257,7 +242,6 @@ namespace BigBingoCard
             }
         }
 
-        private CheckBox _CB_AlwaysOnTop;
         internal virtual CheckBox CB_AlwaysOnTop
         {
             get { return _CB_AlwaysOnTop; }
