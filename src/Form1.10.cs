@@ -67,7 +67,7 @@ namespace BigBingoCard
 						TempPoint = Strings.InStr((LastGame + 1), RTB_Temp.Text, "\n");
 						if (TempPoint < BingoPoint) LastGame = TempPoint;
 					}
-					TempPoint = Strings.InStr(LastGame, RTB_Temp.Text, ": ");
+					TempPoint = Strings.InStr(LastGame + 1, RTB_Temp.Text, ": ");
 					Lable_Hostname.Text = Strings.Mid(RTB_Temp.Text, (LastGame + 1), TempPoint - LastGame - 1);
 
 					// Index 0 of CBCardArray is unused. Card i+1 owns labels i*25+1 through
@@ -181,7 +181,7 @@ namespace BigBingoCard
 						row = row + 1;
 					} while (row <= 9);
 
-					RTB_Temp.SaveFile(recoverpath + "\\BingoRecover.hbu", RichTextBoxStreamType.PlainText);
+					System.IO.File.WriteAllLines(recoverpath + "\\BingoRecover.hbu", RTB_Temp.Lines);
 				}
 				else
 				{

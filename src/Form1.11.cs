@@ -220,6 +220,8 @@ namespace BigBingoCard
                 int Index;
 
                 RTB_Temp.LoadFile(recoverpath + "\\BingoGames.HBG", RichTextBoxStreamType.PlainText);
+                // Each line is read up to its "\n", the last one too, which LoadFile may have dropped.
+                if (!RTB_Temp.Text.EndsWith("\n")) RTB_Temp.AppendText("\n");
                 position = Strings.InStr(RTB_Temp.Text, "\n", CompareMethod.Binary);
                 // Mid is 1-based. Taking up to the newline position includes the "\r" or "\n" at
                 // the end, which ToInteger has to accept.

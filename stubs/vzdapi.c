@@ -15,13 +15,30 @@ static const char *chat_path(void)
     return path && *path ? path : "vzones-chat.txt";
 }
 
-static int append_line(const char *prefix, const char *avatar, const char *text)
+/*
+ * Mono hands a by-reference string over in UTF-8 and reads back as many bytes as the string
+ * has characters, where the client's ANSI text had one byte a character. Where that count
+ * ends inside a character's bytes, those bytes are blanked, so what is read back is whole.
+ */
+static void leave_readable(char *text)
+{
+    size_t bytes = strlen(text), chars = 0, lead, i;
+    for (i = 0; i < bytes; i++)
+        chars += (text[i] & 0xC0) != 0x80;
+    for (lead = chars; lead > 0 && lead < bytes && (text[lead] & 0xC0) == 0x80; lead--)
+        ;
+    for (i = lead; i < chars; i++)
+        text[i] = ' ';
+}
+
+static int append_line(const char *prefix, const char *avatar, char *text)
 {
     FILE *chat = fopen(chat_path(), "ab");
     if (!chat)
         return 0;
     fprintf(chat, "%s%s: %s\r\n", prefix, avatar, text);
     fclose(chat);
+    leave_readable(text);
     return 1;
 }
 
