@@ -560,6 +560,7 @@ namespace BigBingoCard
                 {
                     RTB_Temp.Clear();
                     RTB_Temp.LoadFile(filename, RichTextBoxStreamType.PlainText);
+                    RTB_Temp.Text = RTB_Temp.Text.Replace("\r\n", "\n");
                     // A file of 310 characters or fewer is treated as holding six cards, and the
                     // rest of the board is first filled at random. Anything longer is read as ten
                     // cards.

@@ -19,10 +19,16 @@ sealed class Player : IDisposable
     public readonly Queue<string> Answers = new Queue<string>();
     public Form1 Form;
     readonly Timer answerer = new Timer { Interval = 50 };
+    static Exception failure;
+
+    static Player() => Application.ThreadException += (s, e) => failure = failure ?? e.Exception;
 
     public Player(bool chat = true)
     {
+        failure = null;
         Directory.CreateDirectory(Dir);
+        // Mono's file dialogs open in the desktop folder, which must exist.
+        Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Dir);
         Environment.CurrentDirectory = Dir;
         if (chat) File.WriteAllText(Chat, "");
         answerer.Tick += (s, e) => Answer();
@@ -79,30 +85,30 @@ sealed class Player : IDisposable
 
     void Answer()
     {
-        foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1)).ToList())
+        // The newest dialog is the one in front. A message box answers to a queued button text,
+        // or to its first button when the next answer is none of its buttons.
+        var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !(f is Form1));
+        if (dialog == null) return;
+        var answer = Answers.Count > 0 ? Answers.Peek() : "OK";
+        var message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+        var buttons = dialog.Controls.OfType<Button>().ToList();
+        var chosen = buttons.FirstOrDefault(b => b.Text == answer);
+        if (chosen != null && Answers.Count > 0) Answers.Dequeue();
+        Said.Add(message != null ? (string)message.GetValue(dialog) : string.Join(" ", dialog.Controls.OfType<Label>().Select(l => l.Text)));
+        var entry = (Control)dialog.Controls.OfType<TextBox>().FirstOrDefault()
+            ?? dialog.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+        if (chosen == null && message == null && entry != null)
         {
-            var answer = Answers.Count > 0 ? Answers.Dequeue() : "OK";
-            var message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            var buttons = dialog.Controls.OfType<Button>().ToList();
-            if (message != null)
-            {
-                Said.Add((string)message.GetValue(dialog));
-                buttons.First(b => b.Text == answer).PerformClick();
-                continue;
-            }
-            Said.Add(string.Join(" ", dialog.Controls.OfType<Label>().Select(l => l.Text)));
-            var cancel = buttons.FirstOrDefault(b => b.Text == answer);
-            if (cancel != null) { cancel.PerformClick(); continue; }
-            var entry = (Control)dialog.Controls.OfType<TextBox>().FirstOrDefault()
-                ?? dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-            entry.Text = answer;
-            buttons.First(b => b.Text == "OK" || b.Text == "Save" || b.Text == "Open").PerformClick();
+            entry.Text = Answers.Count > 0 ? Answers.Dequeue() : "";
+            chosen = buttons.First(b => b.Text == "OK" || b.Text == "Save" || b.Text == "Open");
         }
+        // Clicked once this tick is over: a dialog that the click opens is answered at a later tick.
+        var button = chosen ?? buttons.First();
+        dialog.BeginInvoke((Action)button.PerformClick);
     }
 
     public void Dispose()
     {
-        answerer.Stop();
         if (!Form.IsDisposed)
         {
             Form.Timer1.Enabled = false;
@@ -113,5 +119,6 @@ sealed class Player : IDisposable
         answerer.Dispose();
         Environment.CurrentDirectory = Path.GetTempPath();
         try { Directory.Delete(Dir, true); } catch (IOException) { }
+        if (failure != null) throw new InvalidOperationException("the program failed", failure);
     }
 }
