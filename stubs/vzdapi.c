@@ -84,8 +84,11 @@ char *DapiGetText(char *buffer, int length, int timeout)
 
 int DapiESP(char *avatar, char *text, int timeout)
 {
+    int sent;
     (void)timeout;
-    return append_line("ESP to ", avatar, text);
+    sent = append_line("ESP to ", avatar, text);
+    leave_readable(avatar);
+    return sent;
 }
 
 int DapiSpeak(char *text, int timeout)
