@@ -8,7 +8,7 @@ public class CardTests
 {
     static string[] Numbers(Player player) => Enumerable.Range(1, 250).Select(k => player.Square(k).Text).ToArray();
 
-    static void AssertDealt(Player player, int card)
+    internal static void AssertDealt(Player player, int card)
     {
         var squares = player.Card(card);
         Assert.Equal(24, squares.Where((s, k) => k != 12).Select(s => s.Text).Distinct().Count());
