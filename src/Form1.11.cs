@@ -554,6 +554,9 @@ namespace BigBingoCard
                 i = position + 1; //Moves past breaker
                 position = Strings.InStr(i, RTB_Temp.Text, "\n", CompareMethod.Binary); // Move to the breaker
                 Lable_Hostname.Text = Strings.Mid(RTB_Temp.Text, i, position - i); // Gets host name
+                // Kenns is set by Register's rule: " " when the two-space marker is anywhere in the chat.
+                string RawText = new String('\0', 32678);
+                Kenns = Strings.InStr(DapiGetText(ref RawText, Strings.Len(RawText), 1500), ":  *** Starting New Game ***") > 0 ? " " : "";
                 // i is left on the newline so that i + j, with j starting at 1, points to the
                 // first card flag.
                 i = position;  //Moves past breaker and align i to point to first number

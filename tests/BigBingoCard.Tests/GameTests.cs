@@ -237,13 +237,16 @@ public class GameTests
         }
     }
 
-    [Fact]
-    public void RecoverBringsBackTheLastRegistrationAfterARestart()
+    [Theory]
+    [InlineData("Host: *** Starting New Game ***")]
+    [InlineData("Host:  *** Starting New Game ***")]
+    public void RecoverBringsBackTheLastRegistrationAfterARestart(string newGame)
     {
         using (var player = new Player())
         {
-            player.Host("Host: *** Starting New Game ***", "Host:  O - " + player.Square(21).Text);
-            Registered(player);
+            player.Host(newGame, "Host:  O - " + player.Square(21).Text, newGame);
+            PlayTwoCards(player);
+            player.Form.Button_Register.PerformClick();
             var cards = Enumerable.Range(1, 250).Select(k => player.Square(k).Text).ToList();
             player.Form.Button_Reset.PerformClick();
             player.Restart();
