@@ -62,10 +62,10 @@ namespace BigBingoCard
 				{
 					// This walks forward newline by newline. LastGame ends at the last newline
 					// before the marker, so the host name runs from there up to the first ": ".
-					while (TempPoint < BingoPoint)
+					while (TempPoint < BingoPoint & TempPoint > 0)
 					{
 						TempPoint = Strings.InStr((LastGame + 1), RTB_Temp.Text, "\n");
-						if (TempPoint < BingoPoint) LastGame = TempPoint;
+						if (TempPoint < BingoPoint & TempPoint > 0) LastGame = TempPoint;
 					}
 					TempPoint = Strings.InStr(LastGame + 1, RTB_Temp.Text, ": ");
 					Lable_Hostname.Text = Strings.Mid(RTB_Temp.Text, (LastGame + 1), TempPoint - LastGame - 1);

@@ -34,12 +34,14 @@ public class GameTests
         }
     }
 
-    [Fact]
-    public void RegisterReadsTheHostOfTheTwoSpaceMarkerOnTheFirstLine()
+    [Theory]
+    [InlineData("Caller:  *** Starting New Game ***\r\n")]
+    [InlineData("Someone: hi\r\nCaller: *** Starting New Game ***")]
+    public void RegisterReadsTheHostOfTheMarkerOnTheFirstLineOrOnALastLineWithNoBreak(string chat)
     {
         using (var player = new Player())
         {
-            player.Host("Caller:  *** Starting New Game ***");
+            File.AppendAllText(player.Chat, chat);
             player.Form.Button_Register.PerformClick();
             Assert.Equal("Caller", player.Form.Lable_Hostname.Text);
             Assert.False(player.Form.Button_Register.Enabled);
