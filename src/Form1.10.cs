@@ -287,6 +287,8 @@ namespace BigBingoCard
 				if (ChkMore > 0 & ChkMore < textstring.Length)
 				{
 					ptr = Strings.InStr(ChkMore, (string)(textstring), "\n");
+					// The latest call can end the text with no "\r\n": its number then runs to the end.
+					if (ptr == 0) ptr = textstring.Length + 2;
 					temptr = ChkMore;
 					while (temptr < ptr & temptr > 0)
 					{

@@ -31,12 +31,17 @@ static void leave_readable(char *text)
         text[i] = ' ';
 }
 
+/* Each message stands on a line of its own, as in a chat window, even where the last line has no break yet. */
 static int append_line(const char *prefix, const char *avatar, char *text)
 {
-    FILE *chat = fopen(chat_path(), "ab");
+    FILE *chat = fopen(chat_path(), "a+b");
+    int last = '\n';
     if (!chat)
         return 0;
-    fprintf(chat, "%s%s: %s\r\n", prefix, avatar, text);
+    if (fseek(chat, -1, SEEK_END) == 0)
+        last = fgetc(chat);
+    fseek(chat, 0, SEEK_END);
+    fprintf(chat, "%s%s%s: %s\r\n", last == '\n' ? "" : "\r\n", prefix, avatar, text);
     fclose(chat);
     leave_readable(text);
     return 1;

@@ -71,7 +71,8 @@ public class GameTests
             int old = int.Parse(player.Square(2).Text), called = int.Parse(player.Square(1).Text);
             player.Host("Host: *** Starting New Game ***", "Host:  B - " + old, "Host: *** Starting New Game ***");
             form.Button_Register.PerformClick();
-            player.Host("Host:  B - " + called, "Host:  B - " + called, "Host:  O - 75");
+            player.Host("Host:  B - " + called, "Host:  B - " + called);
+            File.AppendAllText(player.Chat, "Host:  O - 75"); // the latest call, with no line break yet
             form.Button_GetNumber.PerformClick();
 
             Assert.Equal(new object[] { called, 75 }, form.ListBox1.Items.Cast<object>().ToArray());
