@@ -423,7 +423,9 @@ namespace BigBingoCard
                             if (ObjectType.ObjTst(v.GetValue(j0), 0, false) != 0)
                                 i = (i - 1);
                         }
-                        EditCardArray[k0 + l0 * 5].Value = Conversions.ToDecimal(v.GetValue(j0));
+                        // As in RandomAllCards, the free centre (13) is given no number: it keeps 99.
+                        if (k0 + l0 * 5 != 13)
+                            EditCardArray[k0 + l0 * 5].Value = Conversions.ToDecimal(v.GetValue(j0));
                         // A zero in a slot marks the number as used. None of the pool numbers is
                         // 0, and at most five are taken, so the loop always finds an unused slot.
                         v.SetValue(0, j0);

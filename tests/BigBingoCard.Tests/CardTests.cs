@@ -65,6 +65,13 @@ public class CardTests
             Assert.Equal("Validation passed\nCard Updated", player.Said.Last());
             Assert.Equal(dealt.Where((n, k) => k != 12), player.Card(2).Select(s => s.Text).Where((n, k) => k != 12));
             AssertDealt(player, 2);
+            // The free centre holds no number of the deal: any N number the card lacks may stand in square 11.
+            foreach (var n in Enumerable.Range(31, 15).Where(n => !player.Card(2).Any(s => s.Text == n.ToString())).ToList())
+            {
+                Editor(player, 11).Value = n;
+                form.Button_UpdateCard.PerformClick();
+                Assert.Equal("Validation passed\nCard Updated", player.Said.Last());
+            }
 
             var before = Numbers(player);
             Editor(player, 24).Value = Editor(player, 21).Value;
