@@ -327,7 +327,7 @@ namespace BigBingoCard
 			{
 				Button_AutoOn.Text = "Turn Off Auto";
 				Button_GetNumber.Enabled = false;
-				Timer1.Interval = Convert.ToInt32(NumericUpDown1.Value * 10m);
+				Timer1.Interval = Convert.ToInt32(NumericUpDown1.Value * 16m);
 				Timer1.Enabled = true;
 			}
 			else
