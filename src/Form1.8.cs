@@ -386,7 +386,8 @@ namespace BigBingoCard
             }
             else if (StringType.StrCmp(CheckStr, "1 Spot", false) == 0)
             {
-                // Above 1 means CountNumbers must return at least 2 for this game.
+                // Above 1 means CountNumbers must return at least 2 for this game: the free
+                // centre, which always counts, and one called spot.
                 if (ObjectType.ObjTst(CountNumbers(Card), 1, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
                 else
@@ -568,8 +569,8 @@ namespace BigBingoCard
             }
             else if (StringType.StrCmp(CheckStr, "Mini C", false) == 0)
             {
-                // Window offsets 1-3, 6, 8 and 11-13 are needed: every window cell except the
-                // centre.
+                // Window offsets 1-3, 6, 8, 11 and 13 are needed: every window cell except the
+                // centre (7) and offset 12, where the C is open.
                 ValidCall = StringType.FromBoolean(false);
                 I = 0;
                 do
