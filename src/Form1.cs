@@ -136,90 +136,12 @@ namespace BigBingoCard
         /// AccessedThroughProperty ties this field to the property named in the attribute. Code
         /// that relies on what that property does should use the property rather than the field.
         /// </summary>
-        [AccessedThroughProperty("Label185")]
-        private Label _Label185;
-        [AccessedThroughProperty("Label184")]
-        private Label _Label184;
-        [AccessedThroughProperty("Label183")]
-        private Label _Label183;
-        [AccessedThroughProperty("Label182")]
-        private Label _Label182;
-        [AccessedThroughProperty("Label181")]
-        private Label _Label181;
-        [AccessedThroughProperty("Label179")]
-        private Label _Label179;
-        [AccessedThroughProperty("Label178")]
-        private Label _Label178;
-        [AccessedThroughProperty("Label177")]
-        private Label _Label177;
-        [AccessedThroughProperty("Label176")]
-        private Label _Label176;
-        [AccessedThroughProperty("Label151")]
-        private Label _Label151;
-        [AccessedThroughProperty("Label180")]
-        private Label _Label180;
-        [AccessedThroughProperty("Label152")]
-        private Label _Label152;
-        [AccessedThroughProperty("Label155")]
-        private Label _Label155;
-        [AccessedThroughProperty("LabelNumbersCalled")]
-        private Label _LabelNumbersCalled;
-        [AccessedThroughProperty("LabelLeft2Call")]
-        private Label _LabelLeft2Call;
-        [AccessedThroughProperty("LabelRedSpot")]
-        private Label _LabelRedSpot;
-        [AccessedThroughProperty("Label175")]
-        private Label _Label175;
-        [AccessedThroughProperty("Label174")]
-        private Label _Label174;
-        [AccessedThroughProperty("Label173")]
-        private Label _Label173;
-        [AccessedThroughProperty("Label172")]
-        private Label _Label172;
-        [AccessedThroughProperty("Label171")]
-        private Label _Label171;
-        [AccessedThroughProperty("Label170")]
-        private Label _Label170;
-        [AccessedThroughProperty("Label169")]
-        private Label _Label169;
-        [AccessedThroughProperty("Label168")]
-        private Label _Label168;
-        [AccessedThroughProperty("Label167")]
-        private Label _Label167;
-        [AccessedThroughProperty("Label166")]
-        private Label _Label166;
-        [AccessedThroughProperty("Label165")]
-        private Label _Label165;
-        [AccessedThroughProperty("Label164")]
-        private Label _Label164;
-        [AccessedThroughProperty("Label163")]
-        private Label _Label163;
-        [AccessedThroughProperty("Label162")]
-        private Label _Label162;
-        [AccessedThroughProperty("Label161")]
-        private Label _Label161;
-        [AccessedThroughProperty("Label160")]
-        private Label _Label160;
-        [AccessedThroughProperty("Label159")]
-        private Label _Label159;
-        [AccessedThroughProperty("Label158")]
-        private Label _Label158;
-        [AccessedThroughProperty("Label157")]
-        private Label _Label157;
-        [AccessedThroughProperty("Label156")]
-        private Label _Label156;
-        [AccessedThroughProperty("Label154")]
-        private Label _Label154;
-        [AccessedThroughProperty("Label153")]
-        private Label _Label153;
         [AccessedThroughProperty("CB_AlwaysOnTop")]
         private CheckBox _CB_AlwaysOnTop;
         [AccessedThroughProperty("Button_GLALL")]
         private Button _Button_GLALL;
         [AccessedThroughProperty("MI_Recover")]
         private MenuItem _MI_Recover;
-        [AccessedThroughProperty("ContextMenu4")]
-        private ContextMenu _ContextMenu4;
         [AccessedThroughProperty("ButtonTY")]
         private Button _ButtonTY;
         [AccessedThroughProperty("Button_WTG")]
@@ -232,16 +154,6 @@ namespace BigBingoCard
         private MenuItem _MI_SaveJPGame;
         [AccessedThroughProperty("MI_SaveBingoGame")]
         private MenuItem _MI_SaveBingoGame;
-        [AccessedThroughProperty("ContextMenu3")]
-        private ContextMenu _ContextMenu3;
-        [AccessedThroughProperty("ContextMenu2")]
-        private ContextMenu _ContextMenu2;
-        [AccessedThroughProperty("ListBox1")]
-        private ListBox _ListBox1;
-        [AccessedThroughProperty("Label_NumbersCalled")]
-        private Label _Label_NumbersCalled;
-        [AccessedThroughProperty("Label_Left2Call")]
-        private Label _Label_Left2Call;
         [AccessedThroughProperty("Button_Bingo")]
         private Button _Button_Bingo;
         [AccessedThroughProperty("Button_JackPot")]
@@ -252,28 +164,18 @@ namespace BigBingoCard
         /// </summary>
         [AccessedThroughProperty("Timer1")]
         private Timer _Timer1;
-        [AccessedThroughProperty("CheckBox1")]
-        private CheckBox _CheckBox1;
         [AccessedThroughProperty("NumericUpDown1")]
         private NumericUpDown _NumericUpDown1;
         [AccessedThroughProperty("Button_AutoOn")]
         private Button _Button_AutoOn;
         [AccessedThroughProperty("Button_GetNumber")]
         private Button _Button_GetNumber;
-        /// <summary>
-        /// This RichTextBox is held as a field next to the game controls and is used by name
-        /// elsewhere.
-        /// </summary>
-        [AccessedThroughProperty("RTB_Temp")]
-        private RichTextBox _RTB_Temp;
         [AccessedThroughProperty("Button_LoadCards")]
         private Button _Button_LoadCards;
         [AccessedThroughProperty("Button_SaveCards")]
         private Button _Button_SaveCards;
         [AccessedThroughProperty("RandomAllCards")]
         private MenuItem _RandomAllCards;
-        [AccessedThroughProperty("ContextMenu1")]
-        private ContextMenu _ContextMenu1;
         [AccessedThroughProperty("Button_RandomCard")]
         private Button _Button_RandomCard;
         [AccessedThroughProperty("Button_ExitCardEdit")]
@@ -288,144 +190,6 @@ namespace BigBingoCard
         /// </summary>
         [AccessedThroughProperty("NUD_WhichCard")]
         private NumericUpDown _NUD_WhichCard;
-        [AccessedThroughProperty("NUDEditCard13")]
-        private NumericUpDown _NUDEditCard13;
-        [AccessedThroughProperty("GB_CardEdit")]
-        private GroupBox _GB_CardEdit;
-        [AccessedThroughProperty("NUDEditCard22")]
-        private NumericUpDown _NUDEditCard22;
-        [AccessedThroughProperty("NUDEditCard21")]
-        private NumericUpDown _NUDEditCard21;
-        [AccessedThroughProperty("NUDEditCard23")]
-        private NumericUpDown _NUDEditCard23;
-        [AccessedThroughProperty("NUDEditCard25")]
-        private NumericUpDown _NUDEditCard25;
-        [AccessedThroughProperty("NUDEditCard24")]
-        private NumericUpDown _NUDEditCard24;
-        [AccessedThroughProperty("NUDEditCard17")]
-        private NumericUpDown _NUDEditCard17;
-        [AccessedThroughProperty("NUDEditCard16")]
-        private NumericUpDown _NUDEditCard16;
-        [AccessedThroughProperty("NUDEditCard18")]
-        private NumericUpDown _NUDEditCard18;
-        [AccessedThroughProperty("NUDEditCard20")]
-        private NumericUpDown _NUDEditCard20;
-        [AccessedThroughProperty("NUDEditCard19")]
-        private NumericUpDown _NUDEditCard19;
-        [AccessedThroughProperty("NUDEditCard11")]
-        private NumericUpDown _NUDEditCard11;
-        [AccessedThroughProperty("NUDEditCard12")]
-        private NumericUpDown _NUDEditCard12;
-        [AccessedThroughProperty("NUDEditCard15")]
-        private NumericUpDown _NUDEditCard15;
-        [AccessedThroughProperty("NUDEditCard14")]
-        private NumericUpDown _NUDEditCard14;
-        [AccessedThroughProperty("NUDEditCard6")]
-        private NumericUpDown _NUDEditCard6;
-        [AccessedThroughProperty("NUDEditCard7")]
-        private NumericUpDown _NUDEditCard7;
-        [AccessedThroughProperty("NUDEditCard8")]
-        private NumericUpDown _NUDEditCard8;
-        [AccessedThroughProperty("NUDEditCard10")]
-        private NumericUpDown _NUDEditCard10;
-        [AccessedThroughProperty("NUDEditCard9")]
-        private NumericUpDown _NUDEditCard9;
-        [AccessedThroughProperty("NUDEditCard5")]
-        private NumericUpDown _NUDEditCard5;
-        [AccessedThroughProperty("NUDEditCard4")]
-        private NumericUpDown _NUDEditCard4;
-        [AccessedThroughProperty("NUDEditCard3")]
-        private NumericUpDown _NUDEditCard3;
-        [AccessedThroughProperty("NUDEditCard2")]
-        private NumericUpDown _NUDEditCard2;
-        [AccessedThroughProperty("NUDEditCard1")]
-        private NumericUpDown _NUDEditCard1;
-        [AccessedThroughProperty("CB_Card6")]
-        private CheckBox _CB_Card6;
-        [AccessedThroughProperty("CB_Card5")]
-        private CheckBox _CB_Card5;
-        [AccessedThroughProperty("CB_Card4")]
-        private CheckBox _CB_Card4;
-        [AccessedThroughProperty("CB_Card3")]
-        private CheckBox _CB_Card3;
-        [AccessedThroughProperty("CB_Card2")]
-        private CheckBox _CB_Card2;
-        [AccessedThroughProperty("CB_Card1")]
-        private CheckBox _CB_Card1;
-        [AccessedThroughProperty("Label150")]
-        private Label _Label150;
-        [AccessedThroughProperty("Label149")]
-        private Label _Label149;
-        [AccessedThroughProperty("Label148")]
-        private Label _Label148;
-        [AccessedThroughProperty("Label147")]
-        private Label _Label147;
-        [AccessedThroughProperty("Label146")]
-        private Label _Label146;
-        [AccessedThroughProperty("Label145")]
-        private Label _Label145;
-        [AccessedThroughProperty("Label144")]
-        private Label _Label144;
-        [AccessedThroughProperty("Label143")]
-        private Label _Label143;
-        [AccessedThroughProperty("Label142")]
-        private Label _Label142;
-        [AccessedThroughProperty("Label141")]
-        private Label _Label141;
-        [AccessedThroughProperty("Label140")]
-        private Label _Label140;
-        [AccessedThroughProperty("Label139")]
-        private Label _Label139;
-        [AccessedThroughProperty("Label138")]
-        private Label _Label138;
-        [AccessedThroughProperty("Label137")]
-        private Label _Label137;
-        [AccessedThroughProperty("Label136")]
-        private Label _Label136;
-        [AccessedThroughProperty("Label135")]
-        private Label _Label135;
-        [AccessedThroughProperty("Label134")]
-        private Label _Label134;
-        [AccessedThroughProperty("Label133")]
-        private Label _Label133;
-        [AccessedThroughProperty("Label132")]
-        private Label _Label132;
-        [AccessedThroughProperty("Label187")]
-        private Label _Label187;
-        [AccessedThroughProperty("Label131")]
-        private Label _Label131;
-        [AccessedThroughProperty("Label188")]
-        private Label _Label188;
-        [AccessedThroughProperty("Label189")]
-        private Label _Label189;
-        [AccessedThroughProperty("Label130")]
-        private Label _Label130;
-        [AccessedThroughProperty("Label190")]
-        private Label _Label190;
-        [AccessedThroughProperty("Label191")]
-        private Label _Label191;
-        [AccessedThroughProperty("Label192")]
-        private Label _Label192;
-        [AccessedThroughProperty("Label193")]
-        private Label _Label193;
-        [AccessedThroughProperty("Label194")]
-        private Label _Label194;
-        [AccessedThroughProperty("Label195")]
-        private Label _Label195;
-        [AccessedThroughProperty("Label196")]
-        private Label _Label196;
-        [AccessedThroughProperty("Label197")]
-        private Label _Label197;
-        [AccessedThroughProperty("Label198")]
-        private Label _Label198;
-        [AccessedThroughProperty("Label199")]
-        private Label _Label199;
-        [AccessedThroughProperty("Label200")]
-        private Label _Label200;
-        [AccessedThroughProperty("Label201")]
-        private Label _Label201;
-        [AccessedThroughProperty("Label129")]
-        private Label _Label129;
         [AccessedThroughProperty("Label202")]
         private Label _Label202;
         [AccessedThroughProperty("Label203")]
@@ -450,8 +214,6 @@ namespace BigBingoCard
         private Label _Label212;
         [AccessedThroughProperty("Label213")]
         private Label _Label213;
-        [AccessedThroughProperty("Label128")]
-        private Label _Label128;
         [AccessedThroughProperty("Label214")]
         private Label _Label214;
         [AccessedThroughProperty("Label215")]
@@ -476,8 +238,6 @@ namespace BigBingoCard
         private Label _Label223;
         [AccessedThroughProperty("Label224")]
         private Label _Label224;
-        [AccessedThroughProperty("Label127")]
-        private Label _Label127;
         [AccessedThroughProperty("Label225")]
         private Label _Label225;
         [AccessedThroughProperty("Label226")]
@@ -502,8 +262,6 @@ namespace BigBingoCard
         private Label _Label235;
         [AccessedThroughProperty("Label236")]
         private Label _Label236;
-        [AccessedThroughProperty("Label126")]
-        private Label _Label126;
         [AccessedThroughProperty("Label237")]
         private Label _Label237;
         [AccessedThroughProperty("Label238")]
@@ -528,8 +286,6 @@ namespace BigBingoCard
         private Label _Label247;
         [AccessedThroughProperty("Label248")]
         private Label _Label248;
-        [AccessedThroughProperty("Label125")]
-        private Label _Label125;
         [AccessedThroughProperty("Label249")]
         private Label _Label249;
         [AccessedThroughProperty("Label250")]
@@ -558,8 +314,6 @@ namespace BigBingoCard
         private Timer _Timer2;
         [AccessedThroughProperty("Timer3")]
         private Timer _Timer3;
-        [AccessedThroughProperty("Label124")]
-        private Label _Label124;
         [AccessedThroughProperty("Label1")]
         private Label _Label1;
         [AccessedThroughProperty("Label2")]
@@ -586,8 +340,6 @@ namespace BigBingoCard
         private Label _Label12;
         [AccessedThroughProperty("Label14")]
         private Label _Label14;
-        [AccessedThroughProperty("Label123")]
-        private Label _Label123;
         [AccessedThroughProperty("Label16")]
         private Label _Label16;
         [AccessedThroughProperty("Label17")]
@@ -612,8 +364,6 @@ namespace BigBingoCard
         private Label _Label26;
         [AccessedThroughProperty("Label27")]
         private Label _Label27;
-        [AccessedThroughProperty("Label122")]
-        private Label _Label122;
         [AccessedThroughProperty("Label28")]
         private Label _Label28;
         [AccessedThroughProperty("Label29")]
@@ -638,8 +388,6 @@ namespace BigBingoCard
         private Label _Label38;
         [AccessedThroughProperty("Label39")]
         private Label _Label39;
-        [AccessedThroughProperty("Label121")]
-        private Label _Label121;
         [AccessedThroughProperty("Label40")]
         private Label _Label40;
         [AccessedThroughProperty("Label41")]
@@ -664,8 +412,6 @@ namespace BigBingoCard
         private Label _Label51;
         [AccessedThroughProperty("Label52")]
         private Label _Label52;
-        [AccessedThroughProperty("Label120")]
-        private Label _Label120;
         [AccessedThroughProperty("Label53")]
         private Label _Label53;
         [AccessedThroughProperty("Label55")]
@@ -690,8 +436,6 @@ namespace BigBingoCard
         private Label _Label64;
         [AccessedThroughProperty("Label65")]
         private Label _Label65;
-        [AccessedThroughProperty("Label119")]
-        private Label _Label119;
         [AccessedThroughProperty("Label66")]
         private Label _Label66;
         [AccessedThroughProperty("Label67")]
@@ -720,8 +464,6 @@ namespace BigBingoCard
         private Label _Lable_Hostname;
         [AccessedThroughProperty("Label15")]
         private Label _Label15;
-        [AccessedThroughProperty("Label118")]
-        private Label _Label118;
         [AccessedThroughProperty("Label13")]
         private Label _Label13;
         [AccessedThroughProperty("Label47")]
@@ -746,8 +488,6 @@ namespace BigBingoCard
         private Label _UserLabel6;
         [AccessedThroughProperty("UserLabel4")]
         private Label _UserLabel4;
-        [AccessedThroughProperty("Label117")]
-        private Label _Label117;
         [AccessedThroughProperty("UserLabel16")]
         private Label _UserLabel16;
         [AccessedThroughProperty("UserLabel9")]
@@ -772,8 +512,6 @@ namespace BigBingoCard
         private Label _UserLabel1;
         [AccessedThroughProperty("UserLabel12")]
         private Label _UserLabel12;
-        [AccessedThroughProperty("Label116")]
-        private Label _Label116;
         [AccessedThroughProperty("UserLabel17")]
         private Label _UserLabel17;
         [AccessedThroughProperty("UserLabel7")]
@@ -798,8 +536,6 @@ namespace BigBingoCard
         private Label _UserLabel29;
         [AccessedThroughProperty("UserLabel41")]
         private Label _UserLabel41;
-        [AccessedThroughProperty("Label115")]
-        private Label _Label115;
         [AccessedThroughProperty("UserLabel34")]
         private Label _UserLabel34;
         [AccessedThroughProperty("UserLabel45")]
@@ -824,10 +560,6 @@ namespace BigBingoCard
         private Label _UserLabel27;
         [AccessedThroughProperty("UserLabel26")]
         private Label _UserLabel26;
-        [AccessedThroughProperty("Label114")]
-        private Label _Label114;
-        [AccessedThroughProperty("Label186")]
-        private Label _Label186;
         [AccessedThroughProperty("UserLabel37")]
         private Label _UserLabel37;
         [AccessedThroughProperty("UserLabel47")]
@@ -853,8 +585,6 @@ namespace BigBingoCard
         private CheckBox _CB_JPTwisted;
         [AccessedThroughProperty("CB_JPActive")]
         private CheckBox _CB_JPActive;
-        [AccessedThroughProperty("Label113")]
-        private Label _Label113;
         [AccessedThroughProperty("GroupBox1")]
         private GroupBox _GroupBox1;
         [AccessedThroughProperty("GroupBox2")]
@@ -879,8 +609,6 @@ namespace BigBingoCard
         private Label _Label84;
         [AccessedThroughProperty("Label85")]
         private Label _Label85;
-        [AccessedThroughProperty("Label112")]
-        private Label _Label112;
         [AccessedThroughProperty("Label86")]
         private Label _Label86;
         [AccessedThroughProperty("Label87")]
