@@ -76,7 +76,7 @@ namespace BigBingoCard
 					{
 						if (CBCardArray[i + 1].Checked)
 						{
-							a = DateAndTime.Now;
+							ESPStartTime = DateAndTime.Now;
 							RTB_Temp.Text = "Bingo\u00A0"; //&NBSP;
 							ptr = 1;
 							do
@@ -109,14 +109,14 @@ namespace BigBingoCard
 							// GetNumbers looks for this exact text in the chat to find the game
 							// the cards were sent in. Only the last card sent is kept.
 							LastCard = RTB_Temp.Text;
-							f = DateAndTime.Now;
-							TimeSpan elapsedSpan = f.Subtract(a);
+							ESPEndTime = DateAndTime.Now;
+							TimeSpan elapsedSpan = ESPEndTime.Subtract(ESPStartTime);
 							// This busy-waits until 300 ms have passed since the message started,
 							// spacing out the messages. The UI thread stays blocked for that time.
 							while (elapsedSpan.TotalMilliseconds < 300)
 							{
-								f = DateAndTime.Now;
-								elapsedSpan = f.Subtract(a);
+								ESPEndTime = DateAndTime.Now;
+								elapsedSpan = ESPEndTime.Subtract(ESPStartTime);
 							}
 						}
 					}

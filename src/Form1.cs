@@ -117,21 +117,8 @@ namespace BigBingoCard
         private bool runningtimmer1;
         private int SayMacro;
         private string Kenns;
-        private DateTime a;
-		
-		private DateTime b;
-		
-		private DateTime c;
-		
-		private DateTime d;
-		
-		private DateTime f;
-		
-		private DateTime g;
-		
-		private DateTime h;
-		
-		private DateTime i;
+        private DateTime ESPStartTime;
+        private DateTime ESPEndTime;
         /// <summary>
         /// AccessedThroughProperty ties this field to the property named in the attribute. Code
         /// that relies on what that property does should use the property rather than the field.
