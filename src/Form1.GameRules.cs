@@ -1,7 +1,3 @@
-using System;
-using System.Drawing;
-using System.Drawing.Printing;
-using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

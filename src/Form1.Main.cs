@@ -1,12 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-
-
-using System.Drawing.Printing;
-using System.Security;
 using System.Runtime.CompilerServices;
 
 namespace BigBingoCard

@@ -1,6 +1,4 @@
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace BigBingoCard
