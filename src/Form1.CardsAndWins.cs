@@ -191,7 +191,6 @@ namespace BigBingoCard
                                     card += "1";
                                 }
                             }
-                            object hostLabel;
                             // Tests the jackpot pattern only while the jackpot option is still
                             // ticked; the option is cleared once a jackpot is handled, so it is
                             // announced only once.
@@ -212,12 +211,11 @@ namespace BigBingoCard
                                     }
                                     else
                                     {
-                                        hostLabel = Lable_Hostname;
-                                        string q = ((Label)hostLabel).Text; string y = "**** JACKPOT ****"; string r = q;
+                                        string HostName = Lable_Hostname.Text; string Message = "**** JACKPOT ****";
                                         // The hostname label text passes by reference so DapiESP
                                         // can write its result back into it.
-                                        DapiESP(ref r, ref y, 5000); q = r;
-                                        ((Label)hostLabel).Text = q;
+                                        DapiESP(ref HostName, ref Message, 5000);
+                                        Lable_Hostname.Text = HostName;
                                         if (JPcalls <= 0)
                                         {
                                             Timer3.Enabled = false;
@@ -270,10 +268,9 @@ namespace BigBingoCard
                                 }
                                 else
                                 {
-                                    object en = Lable_Hostname;
-                                    String t = "**** BINGO ****"; String u = ((Label)en).Text;
-                                    DapiESP(ref u, ref t, 5000);
-                                    ((Label)en).Text = u;
+                                    string HostName = Lable_Hostname.Text; string Message = "**** BINGO ****";
+                                    DapiESP(ref HostName, ref Message, 5000);
+                                    Lable_Hostname.Text = HostName;
                                     if (bingocalls <= 0)
                                         ESPing = false;
                                 }

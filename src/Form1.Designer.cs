@@ -218,10 +218,10 @@ namespace BigBingoCard
             {
                 bingocalls = checked(bingocalls - 1);
                 {
-                    string _1Avatar = Lable_Hostname.Text;
-                    string _2txt = "**** BINGO ****";
-                    DapiESP(ref _1Avatar, ref _2txt, 5000);
-                    Lable_Hostname.Text = _1Avatar;
+                    string HostName = Lable_Hostname.Text;
+                    string Message = "**** BINGO ****";
+                    DapiESP(ref HostName, ref Message, 5000);
+                    Lable_Hostname.Text = HostName;
                 }
                 if (bingocalls <= 0)
                 {
@@ -245,10 +245,10 @@ namespace BigBingoCard
             if (!GettingText)
             {
                 {
-                    string _3Avatar = Lable_Hostname.Text;
-                    string _4txt = "**** JACKPOT ****";
-                    DapiESP(ref _3Avatar, ref _4txt, 5000);
-                    Lable_Hostname.Text = _3Avatar;
+                    string HostName = Lable_Hostname.Text;
+                    string Message = "**** JACKPOT ****";
+                    DapiESP(ref HostName, ref Message, 5000);
+                    Lable_Hostname.Text = HostName;
                 }
                 JPcalls = checked(JPcalls - 1);
                 if (JPcalls <= 0)

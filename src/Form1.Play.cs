@@ -96,15 +96,14 @@ namespace BigBingoCard
 								}
 								ptr = ptr + 1;
 							} while (ptr <= 25);
-							string TempRef;
-							string TempText;
+							string HostName;
+							string Message;
 							{
-								Label withBlock = Lable_Hostname;
-								TempRef = withBlock.Text;
-								TempText = RTB_Temp.Text;
-								DapiESP(ref TempRef, ref TempText, 5000);
-								RTB_Temp.Text = TempText;
-								withBlock.Text = TempRef;
+								HostName = Lable_Hostname.Text;
+								Message = RTB_Temp.Text;
+								DapiESP(ref HostName, ref Message, 5000);
+								RTB_Temp.Text = Message;
+								Lable_Hostname.Text = HostName;
 							}
 							// GetNumbers looks for this exact text in the chat to find the game
 							// the cards were sent in. Only the last card sent is kept.
@@ -388,14 +387,13 @@ namespace BigBingoCard
 			}
 			else
 			{
-				string TempRef;
-				string TempText;
+				string HostName;
+				string Message;
 				{
-					Label withBlock = Lable_Hostname;
-					TempRef = withBlock.Text;
-					TempText = "**** JACKPOT ****";
-					DapiESP(ref TempRef, ref TempText, 5000);
-					withBlock.Text = TempRef;
+					HostName = Lable_Hostname.Text;
+					Message = "**** JACKPOT ****";
+					DapiESP(ref HostName, ref Message, 5000);
+					Lable_Hostname.Text = HostName;
 				}
 				if (JPcalls <= 0)
 				{
@@ -418,14 +416,13 @@ namespace BigBingoCard
 			}
 			else
 			{
-				string TempRef;
-				string TempText;
+				string HostName;
+				string Message;
 				{
-					Label withBlock = Lable_Hostname;
-					TempRef = withBlock.Text;
-					TempText = "**** BINGO ****";
-					DapiESP(ref TempRef, ref TempText, 5000);
-					withBlock.Text = TempRef;
+					HostName = Lable_Hostname.Text;
+					Message = "**** BINGO ****";
+					DapiESP(ref HostName, ref Message, 5000);
+					Lable_Hostname.Text = HostName;
 				}
 				if (bingocalls <= 0)
 				{
