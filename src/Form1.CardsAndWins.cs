@@ -39,18 +39,14 @@ namespace BigBingoCard
         {
             checked
             {
-                object result = default;
-                int i = 0;
-                int j0 = 1;
-                int p;
-                Color f, g1, h1, i1, j1, i2, f2;
-                p = ((Array)LabelArray).Length - 1;
-                for (i = j0; i <= p; i++)
+                int i;
+                Color square1, square2, square3, square4, square5;
+                for (i = 1; i <= LabelArray.Length - 1; i++)
                 {
-                    f = LabelArray[i].BackColor;
+                    square1 = LabelArray[i].BackColor;
                     // Every square that is not WhiteSmoke turns Cyan, except index 13 of each card
                     // (13 plus a multiple of 25), the centre square, which keeps its own colour.
-                    if (StringType.StrCmp(f.ToString(), "Color [WhiteSmoke]", false) != 0 && i != 13 && i != 38 && i != 63 && i != 88 && i != 113 && i != 138 && i != 163 && i != 188 && i != 213 && i != 238)
+                    if (StringType.StrCmp(square1.ToString(), "Color [WhiteSmoke]", false) != 0 && i != 13 && i != 38 && i != 63 && i != 88 && i != 113 && i != 138 && i != 163 && i != 188 && i != 213 && i != 238)
                     {
                         LabelArray[i].BackColor = Color.Cyan;
                     }
@@ -61,14 +57,14 @@ namespace BigBingoCard
                 i = 1;
                 do
                 {
-                    f = LabelArray[i].BackColor;
-                    g1 = LabelArray[(i + 1)].BackColor;
-                    h1 = LabelArray[(i + 2)].BackColor;
-                    i1 = LabelArray[(i + 3)].BackColor;
-                    j1 = LabelArray[(i + 4)].BackColor;
+                    square1 = LabelArray[i].BackColor;
+                    square2 = LabelArray[(i + 1)].BackColor;
+                    square3 = LabelArray[(i + 2)].BackColor;
+                    square4 = LabelArray[(i + 3)].BackColor;
+                    square5 = LabelArray[(i + 4)].BackColor;
                     // A line counts as complete when none of its five squares is WhiteSmoke, so a
                     // Cyan or already Red square both count as covered.
-                    if ((StringType.StrCmp(f.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(g1.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(h1.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(i1.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(j1.ToString(), "Color [WhiteSmoke]", false) != 0)
+                    if ((StringType.StrCmp(square1.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(square2.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(square3.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(square4.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(square5.ToString(), "Color [WhiteSmoke]", false) != 0)
                     {
                         LabelArray[i].BackColor = Color.Red;
                         LabelArray[i + 1].BackColor = Color.Red;
@@ -85,12 +81,12 @@ namespace BigBingoCard
                 i = 1;
                 do
                 {
-                    j1 = LabelArray[i].BackColor;
-                    i2 = LabelArray[(i + 5)].BackColor;
-                    h1 = LabelArray[(i + 10)].BackColor;
-                    g1 = LabelArray[(i + 15)].BackColor;
-                    f2 = LabelArray[(i + 20)].BackColor;
-                    if (((StringType.StrCmp(j1.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(i2.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(h1.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(g1.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(f2.ToString(), "Color [WhiteSmoke]", false) != 0)
+                    square1 = LabelArray[i].BackColor;
+                    square2 = LabelArray[(i + 5)].BackColor;
+                    square3 = LabelArray[(i + 10)].BackColor;
+                    square4 = LabelArray[(i + 15)].BackColor;
+                    square5 = LabelArray[(i + 20)].BackColor;
+                    if (((StringType.StrCmp(square1.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(square2.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(square3.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(square4.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(square5.ToString(), "Color [WhiteSmoke]", false) != 0)
                     {
                         LabelArray[i].BackColor = Color.Red;
                         LabelArray[i + 5].BackColor = Color.Red;
@@ -110,12 +106,12 @@ namespace BigBingoCard
                 i = 1;
                 do
                 {
-                    f2 = LabelArray[i].BackColor;
-                    i2 = LabelArray[(i + 6)].BackColor;
-                    h1 = LabelArray[(i + 12)].BackColor;
-                    g1 = LabelArray[(i + 18)].BackColor;
-                    j1 = LabelArray[(i + 24)].BackColor;
-                    if (((StringType.StrCmp(f2.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(i2.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(h1.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(g1.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(j1.ToString(), "Color [WhiteSmoke]", false) != 0)
+                    square1 = LabelArray[i].BackColor;
+                    square2 = LabelArray[(i + 6)].BackColor;
+                    square3 = LabelArray[(i + 12)].BackColor;
+                    square4 = LabelArray[(i + 18)].BackColor;
+                    square5 = LabelArray[(i + 24)].BackColor;
+                    if (((StringType.StrCmp(square1.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(square2.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(square3.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(square4.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(square5.ToString(), "Color [WhiteSmoke]", false) != 0)
                     {
                         LabelArray[i].BackColor = Color.Red;
                         LabelArray[i + 6].BackColor = Color.Red;
@@ -132,12 +128,12 @@ namespace BigBingoCard
                 i = 5;
                 do
                 {
-                    g1 = LabelArray[i].BackColor;
-                    h1 = LabelArray[(i + 4)].BackColor;
-                    i2 = LabelArray[(i + 8)].BackColor;
-                    j1 = LabelArray[(i + 12)].BackColor;
-                    f2 = LabelArray[(i + 16)].BackColor;
-                    if (((StringType.StrCmp(g1.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(h1.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(i2.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(j1.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(f2.ToString(), "Color [WhiteSmoke]", false) != 0)
+                    square1 = LabelArray[i].BackColor;
+                    square2 = LabelArray[(i + 4)].BackColor;
+                    square3 = LabelArray[(i + 8)].BackColor;
+                    square4 = LabelArray[(i + 12)].BackColor;
+                    square5 = LabelArray[(i + 16)].BackColor;
+                    if (((StringType.StrCmp(square1.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(square2.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(square3.ToString(), "Color [WhiteSmoke]", false) != 0) && StringType.StrCmp(square4.ToString(), "Color [WhiteSmoke]", false) != 0 && StringType.StrCmp(square5.ToString(), "Color [WhiteSmoke]", false) != 0)
                     {
                         LabelArray[i].BackColor = Color.Red;
                         LabelArray[i + 4].BackColor = Color.Red;
@@ -152,7 +148,7 @@ namespace BigBingoCard
                 // Checking for wins runs after the whole board has been recoloured, because the
                 // coverage strings it builds come from these colours.
                 CheckValid();
-                return result;
+                return null;
             }
         }
         /// <summary>
