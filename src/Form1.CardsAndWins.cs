@@ -16,14 +16,13 @@ namespace BigBingoCard
         {
             checked
             {
-                int count;
-                int i = 0;
+                int count = 0;
                 int j0 = 1;
                 while (true)
                 {
                     if ((StringType.StrCmp(Strings.Mid(card, j0, 1), "1", false) == 0))
                     {
-                        i = (i + 1);
+                        count = (count + 1);
                     }
                     if ((j0 == 25))
                     {
@@ -31,7 +30,6 @@ namespace BigBingoCard
                     }
                     j0 = (j0 + 1);
                 }
-                count = i;
                 return count;
             }
         }
@@ -164,11 +162,9 @@ namespace BigBingoCard
                 int j0;
                 int i0;
                 Color c;
-                int k0 = 1;
                 if (CB_JPActive.Checked)
                 {
-                    int k0i = ((Array)CBCardArray).Length - 1;
-                    for (j0 = k0; j0 <= k0i; j0++)
+                    for (j0 = 1; j0 <= CBCardArray.Length - 1; j0++)
                     {
                         card = "";
                         if (CBCardArray[j0].Checked)
@@ -224,14 +220,13 @@ namespace BigBingoCard
                                 // Setting the loop variable past the last card stops the search
                                 // after the first jackpot card, so only one jackpot is announced
                                 // per check.
-                                j0 = ((Array)CBCardArray).Length;
+                                j0 = CBCardArray.Length;
                             }
                         }
                     }
                 }
                 int n0;
-                int i1 = ((Array)CBCardArray).Length - 1;
-                for (n0 = k0; n0 <= i1; n0++)
+                for (n0 = 1; n0 <= CBCardArray.Length - 1; n0++)
                 {
                     card = "";
                     // Cards already set to Indeterminate have announced a bingo, so they are
@@ -299,9 +294,9 @@ namespace BigBingoCard
 
                         // Blank labels are not copied, because converting an empty string to a
                         // decimal would throw an exception.
-                        if (StringType.StrCmp(LabelArray[Convert.ToInt32(Decimal.Add(new decimal(j0), Decimal.Multiply(Decimal.Subtract(NUD_WhichCard.Value, Decimal.One), new decimal(25L))))].Text, "", false) != 0)
+                        if (StringType.StrCmp(LabelArray[Convert.ToInt32(j0 + (NUD_WhichCard.Value - 1) * 25)].Text, "", false) != 0)
 
-                            EditCardArray[j0].Value = Conversions.ToDecimal(LabelArray[Convert.ToInt32(Decimal.Add(new decimal(j0), Decimal.Multiply(Decimal.Subtract(NUD_WhichCard.Value, Decimal.One), new decimal(25L))))].Text);
+                            EditCardArray[j0].Value = Conversions.ToDecimal(LabelArray[Convert.ToInt32(j0 + (NUD_WhichCard.Value - 1) * 25)].Text);
                         j0 = (j0 + 1);
                     }
                     while (j0 <= 25);
@@ -314,8 +309,8 @@ namespace BigBingoCard
         {
             // Setting the value to 2 and then to 1 makes sure ValueChanged fires, so the editor
             // refreshes with card 1 even when 1 was already selected.
-            NUD_WhichCard.Value = new decimal(2L);
-            NUD_WhichCard.Value = Decimal.One;
+            NUD_WhichCard.Value = 2;
+            NUD_WhichCard.Value = 1;
             GB_CardEdit.Enabled = true;
             GB_CardEdit.Visible = true;
             GB_CardEdit.BringToFront();
@@ -359,7 +354,7 @@ namespace BigBingoCard
                     {
                         // The centre square (13) is never overwritten by an edit.
                         if (j0 != 13)
-                            LabelArray[Convert.ToInt32(Decimal.Add(new decimal(j0), Decimal.Multiply(Decimal.Subtract(NUD_WhichCard.Value, Decimal.One), new decimal(25L))))].Text = Conversions.ToString(EditCardArray[j0].Value);
+                            LabelArray[Convert.ToInt32(j0 + (NUD_WhichCard.Value - 1) * 25)].Text = Conversions.ToString(EditCardArray[j0].Value);
                         j0 = (j0 + 1);
                     }
                     while (j0 <= 25);
@@ -385,15 +380,15 @@ namespace BigBingoCard
                 int j0;
                 int k0;
                 int l0;
-                int[] v = new int[15];
-                System.Random u = new System.Random();
+                int[] pool = new int[15];
+                System.Random random = new System.Random();
                 l0 = 0;
                 do
                 {
                     k0 = 0;
                     do
                     {
-                        v[k0] = (int)(k0 + 1 + l0 * 15);
+                        pool[k0] = k0 + 1 + l0 * 15;
                         k0 = (k0 + 1);
                     } while (k0 <= 14);
                     k0 = 1;
@@ -403,7 +398,7 @@ namespace BigBingoCard
                         // Picks a random step count from 1 to 99 and moves round the pool in a
                         // circle, counting only unused slots. The five picks in a group are
                         // therefore always different.
-                        i = u.Next(1, 100);
+                        i = random.Next(1, 100);
                         while (i > 0)
                         {
                             j0 = (j0 + 1);
@@ -411,15 +406,15 @@ namespace BigBingoCard
                             // 1, so slot 0 is only reached after wrapping.
                             if (j0 > 14)
                                 j0 = 0;
-                            if (ObjectType.ObjTst(v.GetValue(j0), 0, false) != 0)
+                            if (pool[j0] != 0)
                                 i = (i - 1);
                         }
                         // As in RandomAllCards, the free centre (13) is given no number: it keeps 99.
                         if (k0 + l0 * 5 != 13)
-                            EditCardArray[k0 + l0 * 5].Value = Conversions.ToDecimal(v.GetValue(j0));
+                            EditCardArray[k0 + l0 * 5].Value = pool[j0];
                         // A zero in a slot marks the number as used. None of the pool numbers is
                         // 0, and at most five are taken, so the loop always finds an unused slot.
-                        v.SetValue(0, j0);
+                        pool[j0] = 0;
                         k0 = (k0 + 1);
                     } while (k0 <= 5);
                     l0 += 1;
@@ -436,8 +431,8 @@ namespace BigBingoCard
                 int k0;
                 int l0;
                 int m0;
-                int[] v = new int[15];
-                System.Random u = new System.Random();
+                int[] pool = new int[15];
+                System.Random random = new System.Random();
                 m0 = 0;
                 do
                 {
@@ -447,7 +442,7 @@ namespace BigBingoCard
                         k0 = 0;
                         do
                         {
-                            v[k0] = (int)(k0 + 1 + l0 * 15);
+                            pool[k0] = k0 + 1 + l0 * 15;
                             k0 = (k0 + 1);
                         } while (k0 <= 14);
                         k0 = 1;
@@ -458,19 +453,19 @@ namespace BigBingoCard
                             if (k0 + l0 * 5 != 13)
                             {
                                 j0 = 0;
-                                i = u.Next(1, 100);
+                                i = random.Next(1, 100);
                                 while (i > 0)
                                 {
                                     j0 = (j0 + 1);
                                     if (j0 > 14)
                                         j0 = 0;
-                                    if (ObjectType.ObjTst(v.GetValue(j0), 0, false) != 0)
+                                    if (pool[j0] != 0)
                                         i = (i - 1);
                                 }
                                 // Square k0 of group l0 on card m0 maps to LabelArray[k0 + 5*l0 +
                                 // 25*m0], so the 10 × 25 squares are indices 1 to 250.
-                                LabelArray[k0 + l0 * 5 + m0 * 25].Text = Conversions.ToString(v.GetValue(j0));
-                                v.SetValue(0, j0);
+                                LabelArray[k0 + l0 * 5 + m0 * 25].Text = pool[j0].ToString();
+                                pool[j0] = 0;
                             }
                             k0 = (k0 + 1);
                         } while (k0 <= 5);
@@ -540,8 +535,7 @@ namespace BigBingoCard
                     } while (i1 <= 9);
                     RTB_Temp.SaveFile(filename, RichTextBoxStreamType.PlainText);
                 }
-                object result = default;
-                return result;
+                return null;
             }
         }
         private object LoadCards(string filename)
@@ -577,8 +571,7 @@ namespace BigBingoCard
                         level = (level + 1);
                     }
                 }
-                object LoadCards = default;
-                return LoadCards;
+                return null;
             }
         }
 
@@ -587,10 +580,6 @@ namespace BigBingoCard
             checked
             {
                 int k;
-
-                int k0;
-                int l0;
-                int q;
 
                 Timer1.Enabled = false;
                 Button_AutoOn.Text = "Turn Auto On";
@@ -607,23 +596,18 @@ namespace BigBingoCard
                 Label_Left2Call.Text = "75";
                 Label_NumbersCalled.Text = "0";
                 ListBox1.Items.Clear();
-                k0 = 1;
-                l0 = ((Array)CBCardArray).Length - 1;
                 // Ticked cards that announced a bingo (Indeterminate) go back to Checked, so they
                 // can win again in a new game.
-                for (k = k0; k <= l0; k++)
+                for (k = 1; k <= CBCardArray.Length - 1; k++)
                     if (CBCardArray[k].Checked)
                         CBCardArray[k].CheckState = CheckState.Checked;
                 // Undoes the Indeterminate state that CheckValid sets on CheckBox1, so
                 // announcements are allowed again.
                 if (CheckBox1.CheckState == CheckState.Indeterminate)
                     CheckBox1.Checked = false;
-                q = 1;
-                int p = ((Array)CBCardArray).Length - 1;
-                for (k = q; k <= p; k++)
+                for (k = 1; k <= CBCardArray.Length - 1; k++)
                     CBCardArray[k].Enabled = true;
-                l0 = ((Array)LabelArray).Length - 1;
-                for (k = k0; k <= l0; k++)
+                for (k = 1; k <= LabelArray.Length - 1; k++)
                     LabelArray[k].Visible = true;
                 ShowCards();
             }

@@ -202,12 +202,12 @@ namespace BigBingoCard
             if (Operators.CompareString(Button_ShowHide.Text, "Show", false) == 0)
             {
                 Button_ShowHide.Text = "Hide";
-                Size = new Size(checked(checked((int)GB_size.Location.X + GB_size.Width)), Size.Height);
+                Size = new Size(GB_size.Location.X + GB_size.Width, Size.Height);
             }
             else
             {
                 Button_ShowHide.Text = "Show";
-                Size = new Size(checked(checked((int)GB_size.Location.X)), Size.Height);
+                Size = new Size(GB_size.Location.X, Size.Height);
             }
         }
 

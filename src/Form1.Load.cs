@@ -13,8 +13,6 @@ namespace BigBingoCard
         private void Form1_Load(object sender, System.EventArgs e)
         {
             int i;
-            int j = 1;
-            int l = 1;
             this.Text = this.Text + " v1.10";
             // The saved cards file is placed in the current directory at start, and the same path
             // is used again on close. If the working directory changes in between, the cards are
@@ -23,8 +21,7 @@ namespace BigBingoCard
             SetControlArray();
             // Runs up to the last index of LabelArray, which must be 250 to match what
             // SetControlArray fills.
-            int m = LabelArray.Length - 1;
-            for (i = l; i <= m; i++)
+            for (i = 1; i <= LabelArray.Length - 1; i++)
             {
                 this.Controls.Add(LabelArray[i]);
                 // Squares are numbered 1 to 250 in blocks of 25 per card, so the centre of card k
@@ -40,9 +37,6 @@ namespace BigBingoCard
                 {
                     LabelArray[i].Click += LabelArray_Click;
                 }
-                j++;
-                if (j > 25)
-                    j = 1;
             }
             // Side-panel numbers 1 to 25 go in GroupBox1 and numbers 26 to 50 go in GroupBox2.
             // Both halves share one click handler.
@@ -523,10 +517,7 @@ namespace BigBingoCard
         private object ShowCards()
         {
             int j, i;
-            object ShowCards = default;
-            int m = 1;
-            int n = CBCardArray.Length - 1;
-            for (i = m; i <= n; i++)
+            for (i = 1; i <= CBCardArray.Length - 1; i++)
             {
                 if (!CBCardArray[i].Checked)
                 {
@@ -551,7 +542,7 @@ namespace BigBingoCard
                 }
             }
 
-            return ShowCards;
+            return null;
         }
 
         /// <summary>

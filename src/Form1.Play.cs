@@ -87,8 +87,8 @@ namespace BigBingoCard
 								// non-breaking space plus 50 digits.
 								if (ptr != 13)
 								{
-									if (((Label)LabelArray[ptr + (i * 25)]).Text.Length == 1) RTB_Temp.AppendText("0");
-									RTB_Temp.AppendText(((Label)LabelArray[ptr + (i * 25)]).Text);
+									if (LabelArray[ptr + (i * 25)].Text.Length == 1) RTB_Temp.AppendText("0");
+									RTB_Temp.AppendText(LabelArray[ptr + (i * 25)].Text);
 								}
 								else
 								{
@@ -136,7 +136,7 @@ namespace BigBingoCard
 							ptr = 1;
 							do
 							{
-								((Label)LabelArray[ptr + ((i - 1) * 25)]).Visible = false;
+								LabelArray[ptr + ((i - 1) * 25)].Visible = false;
 								ptr = ptr + 1;
 							} while (ptr <= 25);
 						}
@@ -167,8 +167,8 @@ namespace BigBingoCard
 						{
 							if (ptr != 13)
 							{
-								if (((Label)LabelArray[ptr + (row * 25)]).Text.Length == 1) RTB_Temp.AppendText("0");
-								RTB_Temp.AppendText(((Label)LabelArray[ptr + (row * 25)]).Text);
+								if (LabelArray[ptr + (row * 25)].Text.Length == 1) RTB_Temp.AppendText("0");
+								RTB_Temp.AppendText(LabelArray[ptr + (row * 25)].Text);
 							}
 							else
 							{
@@ -200,14 +200,12 @@ namespace BigBingoCard
 		}
 		private Object GetNumbers()
 		{
-			Object GetNumbersRet = default;
-
 			if (!DapiIsVZThere())
 			{
 				Interaction.MsgBox("VZones is not running");
 				Button_AutoOn.Text = "Turn Auto On";
 				Button_GetNumber.Enabled = true;
-				return GetNumbersRet;
+				return null;
 			}
 
 			string RawText = new String('\0', 32678);
@@ -267,7 +265,7 @@ namespace BigBingoCard
 			{
 				Button_Reset.PerformClick();
 			}
-			return GetNumbersRet;
+			return null;
 		}
 
 		private Object GetNumbers2(int StartNum, string Letter)
@@ -275,26 +273,25 @@ namespace BigBingoCard
 			int ptr, temptr, dashptr = default;
 			int noptr = StartNum;
 			int ChkMore;
-			object GetNumbers2Ret = default;
 
 			while (noptr > 0 & !Button_Register.Enabled)
 			{
 				// Calls look like "Host:  B - 12" with two spaces after the colon. The number is
 				// taken between the last " - " on that line and the newline. The length leaves out
 				// one more character before the newline.
-				ChkMore = Strings.InStr((noptr + 1), (string)(textstring), (string)(Lable_Hostname.Text + ":  " + Letter + " - "));
+				ChkMore = Strings.InStr((noptr + 1), textstring, Lable_Hostname.Text + ":  " + Letter + " - ");
 				if (ChkMore > 0 & ChkMore < textstring.Length)
 				{
-					ptr = Strings.InStr(ChkMore, (string)(textstring), "\n");
+					ptr = Strings.InStr(ChkMore, textstring, "\n");
 					// The latest call can end the text with no "\r\n": its number then runs to the end.
 					if (ptr == 0) ptr = textstring.Length + 2;
 					temptr = ChkMore;
 					while (temptr < ptr & temptr > 0)
 					{
-						temptr = Strings.InStr((temptr + 1), (string)(textstring), " - ");
+						temptr = Strings.InStr((temptr + 1), textstring, " - ");
 						if (temptr < ptr & temptr > 0) dashptr = temptr;
 					}
-					int num = (int)(System.Convert.ToInt32(Strings.Mid((string)(textstring), dashptr + 3, ptr - dashptr - 4)));
+					int num = System.Convert.ToInt32(Strings.Mid(textstring, dashptr + 3, ptr - dashptr - 4));
 					// A number already listed is skipped, so rereading the same text adds nothing
 					// new. Matching cells on every card turn cyan.
 					if (ListBox1.Items.IndexOf(num) == -1)
@@ -302,7 +299,7 @@ namespace BigBingoCard
 						ListBox1.Items.Add(num);
 						for (ptr = 1; ptr <= LabelArray.Length - 1; ptr++)
 							if (LabelArray[ptr].Text == num.ToString())
-								((Label)LabelArray[ptr]).BackColor = Color.Cyan;
+								LabelArray[ptr].BackColor = Color.Cyan;
 					}
 					// The next search starts just after this call, so each call line is read once
 					// per pass.
@@ -313,7 +310,7 @@ namespace BigBingoCard
 					noptr = 0;
 				}
 			}
-			return GetNumbers2Ret;
+			return null;
 		}
 		private void NumericUpDown1_ValueChanged(Object sender, EventArgs e)
 		{
@@ -492,7 +489,6 @@ namespace BigBingoCard
 		}
 		private Object AddHardCodeGame()
 		{
-			object AddHardCodeGameRet = default;
 			CB_BingoGame.Items.Add("*USER*");
 			CB_BingoGame.Items.Add("<NONE>");
 			CB_BingoGame.Items.Add("1 Easy Line");
@@ -534,7 +530,7 @@ namespace BigBingoCard
 			CB_BingoGame.Items.Add("Mini C");
 			// The jackpot list gets the same entries, including "*USER*" and "<NONE>".
 			for (int i = 0; i <= CB_BingoGame.Items.Count - 1; i++) CB_JPGame.Items.Add(CB_BingoGame.Items[i]);
-			return AddHardCodeGameRet;
+			return null;
 		}
 
 		private void CB_BingoGame_SelectedIndexChanged(Object sender, EventArgs e)
@@ -549,8 +545,8 @@ namespace BigBingoCard
 				// Hard-coded games turn the grid off.
 				for (int ptr = 1; ptr <= 25; ptr++)
 				{
-					((Label)UserLabelArray[ptr]).BackColor = Color.Black;
-					((Label)UserLabelArray[ptr]).Enabled = false;
+					UserLabelArray[ptr].BackColor = Color.Black;
+					UserLabelArray[ptr].Enabled = false;
 				}
 				CB_Twisted.Checked = false;
 				CB_Twisted.Enabled = false;
@@ -559,8 +555,8 @@ namespace BigBingoCard
 			{
 				for (int ptr = 1; ptr <= 25; ptr++)
 				{
-					((Label)UserLabelArray[ptr]).BackColor = Color.WhiteSmoke;
-					((Label)UserLabelArray[ptr]).Enabled = true;
+					UserLabelArray[ptr].BackColor = Color.WhiteSmoke;
+					UserLabelArray[ptr].Enabled = true;
 				}
 				CB_Twisted.Enabled = true;
 			}
@@ -568,8 +564,8 @@ namespace BigBingoCard
 			{
 				for (int ptr = 1; ptr <= 25; ptr++)
 				{
-					((Label)UserLabelArray[ptr]).BackColor = Color.WhiteSmoke;
-					((Label)UserLabelArray[ptr]).Enabled = true;
+					UserLabelArray[ptr].BackColor = Color.WhiteSmoke;
+					UserLabelArray[ptr].Enabled = true;
 				}
 				// A game code uses one '1'/'0' per cell. A 26th character "1" marks the pattern as
 				// twisted, and Mid from 26 must be exactly "1".
@@ -578,10 +574,10 @@ namespace BigBingoCard
 				for (int ptr = 1; ptr <= 25; ptr++)
 				{
 					if (Strings.Mid(gamecode, ptr, 1) == "1")
-						((Label)UserLabelArray[ptr]).BackColor = Color.DarkGray;
+						UserLabelArray[ptr].BackColor = Color.DarkGray;
 					else
 					{
-						((Label)UserLabelArray[ptr]).BackColor = Color.WhiteSmoke;
+						UserLabelArray[ptr].BackColor = Color.WhiteSmoke;
 					}
 				}
 				CB_Twisted.Enabled = true;
@@ -612,8 +608,8 @@ namespace BigBingoCard
 			{ // Hard Code
 				for (int ptr = 26; ptr <= 50; ptr++)
 				{
-					((Label)UserLabelArray[ptr]).BackColor = Color.Black;
-					((Label)UserLabelArray[ptr]).Enabled = false;
+					UserLabelArray[ptr].BackColor = Color.Black;
+					UserLabelArray[ptr].Enabled = false;
 				}
 				CB_JPTwisted.Checked = false;
 				CB_JPTwisted.Enabled = false;
@@ -622,8 +618,8 @@ namespace BigBingoCard
 			{
 				for (int ptr = 26; ptr <= 50; ptr++)
 				{
-					((Label)UserLabelArray[ptr]).BackColor = Color.WhiteSmoke;
-					((Label)UserLabelArray[ptr]).Enabled = true;
+					UserLabelArray[ptr].BackColor = Color.WhiteSmoke;
+					UserLabelArray[ptr].Enabled = true;
 				}
 				CB_JPTwisted.Enabled = true;
 			}
@@ -631,8 +627,8 @@ namespace BigBingoCard
 			{
 				for (int ptr = 26; ptr <= 50; ptr++)
 				{
-					((Label)UserLabelArray[ptr]).BackColor = Color.WhiteSmoke;
-					((Label)UserLabelArray[ptr]).Enabled = true;
+					UserLabelArray[ptr].BackColor = Color.WhiteSmoke;
+					UserLabelArray[ptr].Enabled = true;
 				}
 				int gameindex = Array.IndexOf(GameNames, CB_JPGame.Text);
 				string gamecode = Convert.ToString(GameCodes.GetValue(gameindex));
@@ -640,10 +636,10 @@ namespace BigBingoCard
 				for (int ptr = 1; ptr <= 25; ptr++)
 				{
 					if (Strings.Mid(gamecode, ptr, 1) == "1")
-						((Label)UserLabelArray[ptr + 25]).BackColor = Color.DarkGray;
+						UserLabelArray[ptr + 25].BackColor = Color.DarkGray;
 					else
 					{
-						((Label)UserLabelArray[ptr + 25]).BackColor = Color.WhiteSmoke;
+						UserLabelArray[ptr + 25].BackColor = Color.WhiteSmoke;
 					}
 				}
 				CB_JPTwisted.Enabled = true;
