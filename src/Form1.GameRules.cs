@@ -5,10 +5,10 @@ namespace BigBingoCard
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        // <summary>
-        // ' This function validates whether the user designed card is valid for there game or not.
-        // ' It works for either Bingo or Jackpot and also handles the Twisted cards.
-        // ' </summary>
+        /// <summary>
+        /// This function validates whether the user designed card is valid for there game or not.
+        /// It works for either Bingo or Jackpot and also handles the Twisted cards.
+        /// </summary>
         private object ValidCall(string Card, string JP)
         {
             int I, J, K = default;
@@ -61,11 +61,10 @@ namespace BigBingoCard
             // receive a string inside the object, not a bool.
             string ValidCall = StringType.FromBoolean(false);
             string P, Q;
-            string CheckStr = GameType;
             // "<NONE>" never wins, whatever is marked.
-            if (StringType.StrCmp(CheckStr, "<NONE>", false) == 0)
+            if (StringType.StrCmp(GameType, "<NONE>", false) == 0)
                 ValidCall = StringType.FromBoolean(false);
-            else if (StringType.StrCmp(CheckStr, "1 Easy Line", false) == 0)
+            else if (StringType.StrCmp(GameType, "1 Easy Line", false) == 0)
             {
                 // ObjTst(x, n) > 0 means the count is strictly above n, so the second argument is
                 // one less than the number needed. Here 0 means at least one line of any kind,
@@ -77,7 +76,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "1 Hard Line", false) == 0)
+            else if (StringType.StrCmp(GameType, "1 Hard Line", false) == 0)
             {
                 // Hard lines count rows and columns only; no diagonals are added.
                 if (ObjectType.ObjTst(ObjectType.AddObj(CountHoriz(Card, "Hard"), CountVert(Card, "Hard")), 0, false) > 0)
@@ -87,7 +86,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "1 Horizontal Line", false) == 0)
+            else if (StringType.StrCmp(GameType, "1 Horizontal Line", false) == 0)
             {
                 if (ObjectType.ObjTst(CountHoriz(Card, "Easy"), 0, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -96,7 +95,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "1 Vertical Line", false) == 0)
+            else if (StringType.StrCmp(GameType, "1 Vertical Line", false) == 0)
             {
                 if (ObjectType.ObjTst(CountVert(Card, "Easy"), 0, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -105,7 +104,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "2 Easy Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "2 Easy Lines", false) == 0)
             {
                 // Above 1 means at least two lines in total, in any mix of directions.
                 if (ObjectType.ObjTst(ObjectType.AddObj(ObjectType.AddObj(CountDiagonals(Card), CountHoriz(Card, "Easy")), CountVert(Card, "Easy")), 1, false) > 0)
@@ -115,7 +114,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "2 Hard Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "2 Hard Lines", false) == 0)
             {
                 if (ObjectType.ObjTst(ObjectType.AddObj(CountHoriz(Card, "Hard"), CountVert(Card, "Hard")), 1, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -124,7 +123,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "2 Horizontal Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "2 Horizontal Lines", false) == 0)
             {
                 if (ObjectType.ObjTst(CountHoriz(Card, "Easy"), 1, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -133,7 +132,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "2 Vertical Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "2 Vertical Lines", false) == 0)
             {
                 if (ObjectType.ObjTst(CountVert(Card, "Easy"), 1, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -142,7 +141,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "3 Easy Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "3 Easy Lines", false) == 0)
             {
                 if (ObjectType.ObjTst(ObjectType.AddObj(ObjectType.AddObj(CountDiagonals(Card), CountHoriz(Card, "Easy")), CountVert(Card, "Easy")), 2, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -151,7 +150,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "3 Hard Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "3 Hard Lines", false) == 0)
             {
                 if (ObjectType.ObjTst(ObjectType.AddObj(CountHoriz(Card, "Hard"), CountVert(Card, "Hard")), 2, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -160,7 +159,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "3 Horizontal Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "3 Horizontal Lines", false) == 0)
             {
                 if (ObjectType.ObjTst(CountHoriz(Card, "Easy"), 2, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -169,7 +168,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "3 Vertical Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "3 Vertical Lines", false) == 0)
             {
                 if (ObjectType.ObjTst(CountVert(Card, "Easy"), 2, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -178,7 +177,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "4 Easy Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "4 Easy Lines", false) == 0)
             {
                 if (ObjectType.ObjTst(ObjectType.AddObj(ObjectType.AddObj(CountDiagonals(Card), CountHoriz(Card, "Easy")), CountVert(Card, "Easy")), 3, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -187,7 +186,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "4 Hard Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "4 Hard Lines", false) == 0)
             {
                 if (ObjectType.ObjTst(ObjectType.AddObj(CountHoriz(Card, "Hard"), CountVert(Card, "Hard")), 3, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -196,7 +195,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "4 Horizontal Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "4 Horizontal Lines", false) == 0)
             {
                 if (ObjectType.ObjTst(CountHoriz(Card, "Easy"), 3, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -205,7 +204,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "4 Vertical Lines", false) == 0)
+            else if (StringType.StrCmp(GameType, "4 Vertical Lines", false) == 0)
             {
                 if (ObjectType.ObjTst(CountVert(Card, "Easy"), 3, false) > 0)
                     ValidCall = StringType.FromBoolean(true);
@@ -214,7 +213,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "Bakers Dozen", false) == 0)
+            else if (StringType.StrCmp(GameType, "Bakers Dozen", false) == 0)
             {
                 // Above 12 means at least 13 marked spots.
                 if (ObjectType.ObjTst(CountNumbers(Card), 12, false) > 0)
@@ -224,7 +223,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "Double Dozen", false) == 0)
+            else if (StringType.StrCmp(GameType, "Double Dozen", false) == 0)
             {
                 // Above 23 means at least 24 marked spots.
                 if (ObjectType.ObjTst(CountNumbers(Card), 23, false) > 0)
@@ -234,7 +233,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "4 Plus 1", false) == 0)
+            else if (StringType.StrCmp(GameType, "4 Plus 1", false) == 0)
             {
                 // All four corners (cells 1, 5, 21 and 25) must be marked, and at least one line
                 // is needed as well. The & here evaluates every Mid call; it does not
@@ -253,7 +252,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "One Of Each", false) == 0)
+            else if (StringType.StrCmp(GameType, "One Of Each", false) == 0)
             {
                 // Needs at least one diagonal, one horizontal and one vertical line at once.
                 if (BooleanType.FromObject(ObjectType.BitAndObj(ObjectType.BitAndObj(ObjectType.ObjTst(CountDiagonals(Card), 0, false) > 0, ObjectType.ObjTst(CountHoriz(Card, "Easy"), 0, false) > 0), ObjectType.ObjTst(CountVert(Card, "Easy"), 0, false) > 0)))
@@ -263,7 +262,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "Two Of Each", false) == 0)
+            else if (StringType.StrCmp(GameType, "Two Of Each", false) == 0)
             {
                 // Needs at least two of each kind of line at once.
                 if (BooleanType.FromObject(ObjectType.BitAndObj(ObjectType.BitAndObj(ObjectType.ObjTst(CountDiagonals(Card), 1, false) > 0, ObjectType.ObjTst(CountHoriz(Card, "Easy"), 1, false) > 0), ObjectType.ObjTst(CountVert(Card, "Easy"), 1, false) > 0)))
@@ -273,7 +272,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "Twins", false) == 0)
+            else if (StringType.StrCmp(GameType, "Twins", false) == 0)
             {
                 // Any one of three conditions passes: exactly two diagonals, at least two
                 // horizontals, or at least two verticals.
@@ -284,7 +283,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "Triplets", false) == 0)
+            else if (StringType.StrCmp(GameType, "Triplets", false) == 0)
             {
                 // At least three lines in one direction, horizontal or vertical; diagonals do not
                 // count.
@@ -295,7 +294,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "Quads", false) == 0)
+            else if (StringType.StrCmp(GameType, "Quads", false) == 0)
             {
                 if (BooleanType.FromObject(ObjectType.BitOrObj(ObjectType.ObjTst(CountHoriz(Card, "Easy"), 3, false) > 0, ObjectType.ObjTst(CountVert(Card, "Easy"), 3, false) > 0)))
                     ValidCall = StringType.FromBoolean(true);
@@ -304,7 +303,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "2 Corners", false) == 0)
+            else if (StringType.StrCmp(GameType, "2 Corners", false) == 0)
             {
                 I = 0;
                 if (StringType.StrCmp(Strings.Mid(Card, 1, 1), "1", false) == 0)
@@ -322,7 +321,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "Set-of-4", false) == 0)
+            else if (StringType.StrCmp(GameType, "Set-of-4", false) == 0)
             {
                 ValidCall = StringType.FromBoolean(false);
                 I = 0;
@@ -351,7 +350,7 @@ namespace BigBingoCard
                 }
                 while (!(I > 3));
             }
-            else if (StringType.StrCmp(CheckStr, "Set-of-9", false) == 0)
+            else if (StringType.StrCmp(GameType, "Set-of-9", false) == 0)
             {
                 ValidCall = StringType.FromBoolean(false);
                 I = 0;
@@ -380,7 +379,7 @@ namespace BigBingoCard
                 }
                 while (!(I > 2));
             }
-            else if (StringType.StrCmp(CheckStr, "1 Spot", false) == 0)
+            else if (StringType.StrCmp(GameType, "1 Spot", false) == 0)
             {
                 // Above 1 means CountNumbers must return at least 2 for this game: the free
                 // centre, which always counts, and one called spot.
@@ -391,7 +390,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "5 Spots", false) == 0)
+            else if (StringType.StrCmp(GameType, "5 Spots", false) == 0)
             {
                 // Above 4 means at least 5 spots.
                 if (ObjectType.ObjTst(CountNumbers(Card), 4, false) > 0)
@@ -401,7 +400,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "18 Spots", false) == 0)
+            else if (StringType.StrCmp(GameType, "18 Spots", false) == 0)
             {
                 // Above 17 means at least 18 spots.
                 if (ObjectType.ObjTst(CountNumbers(Card), 17, false) > 0)
@@ -411,7 +410,7 @@ namespace BigBingoCard
                     ValidCall = StringType.FromBoolean(false);
                 }
             }
-            else if (StringType.StrCmp(CheckStr, "Mini T", false) == 0)
+            else if (StringType.StrCmp(GameType, "Mini T", false) == 0)
             {
                 // The same 3x3 window as Set-of-9. Window offsets 1, 6, 7, 8 and 11 are needed:
                 // the left column plus the middle row.
@@ -438,7 +437,7 @@ namespace BigBingoCard
                 }
                 while (!(I > 2));
             }
-            else if (StringType.StrCmp(CheckStr, "Mini X", false) == 0)
+            else if (StringType.StrCmp(GameType, "Mini X", false) == 0)
             {
                 // Window offsets 1, 3, 7, 11 and 13 are needed: the four corners of the window and
                 // its centre.
@@ -463,7 +462,7 @@ namespace BigBingoCard
                 }
                 while (!(I > 2));
             }
-            else if (StringType.StrCmp(CheckStr, "Mini Plus", false) == 0)
+            else if (StringType.StrCmp(GameType, "Mini Plus", false) == 0)
             {
                 // Window offsets 2, 6, 7, 8 and 12 are needed: the middle column plus the middle
                 // row.
@@ -488,7 +487,7 @@ namespace BigBingoCard
                 }
                 while (!(I > 2));
             }
-            else if (StringType.StrCmp(CheckStr, "Mini H", false) == 0)
+            else if (StringType.StrCmp(GameType, "Mini H", false) == 0)
             {
                 // Window offsets 1-3, 7 and 11-13 are needed: the full top and bottom rows joined
                 // by the centre.
@@ -513,7 +512,7 @@ namespace BigBingoCard
                 }
                 while (!(I > 2));
             }
-            else if (StringType.StrCmp(CheckStr, "Mini L", false) == 0)
+            else if (StringType.StrCmp(GameType, "Mini L", false) == 0)
             {
                 // Window offsets 1-3, 8 and 13 are needed: the top row plus the rest of the right
                 // column.
@@ -538,7 +537,7 @@ namespace BigBingoCard
                 }
                 while (!(I > 2));
             }
-            else if (StringType.StrCmp(CheckStr, "Mini Y", false) == 0)
+            else if (StringType.StrCmp(GameType, "Mini Y", false) == 0)
             {
                 // Window offsets 1, 7, 8 and 11 are needed: the top-left and bottom-left cells,
                 // the centre, and the middle-right cell.
@@ -563,7 +562,7 @@ namespace BigBingoCard
                 }
                 while (!(I > 2));
             }
-            else if (StringType.StrCmp(CheckStr, "Mini C", false) == 0)
+            else if (StringType.StrCmp(GameType, "Mini C", false) == 0)
             {
                 // Window offsets 1-3, 6, 8, 11 and 13 are needed: every window cell except the
                 // centre (7) and offset 12, where the C is open.
@@ -635,7 +634,7 @@ namespace BigBingoCard
                         Q = P;
                         P = "";
                         K = checked(K + 1);
-                        // ' Mirror the original card horizontally
+                        // Mirror the original card horizontally
                         if (K == 4)
                         {
                             I = 1;
@@ -653,7 +652,7 @@ namespace BigBingoCard
                             while (!(I > 5));
                         }
                         else
-                        // ' Rotate 90 degrees counterclockwise
+                        // Rotate 90 degrees counterclockwise
                         {
                             I = 0;
                             do
