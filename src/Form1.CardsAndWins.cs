@@ -330,7 +330,7 @@ namespace BigBingoCard
                 int j0;
                 // The pass/fail flag is kept as the string form of a boolean and read back with
                 // Conversions.ToBoolean.
-                string v = Conversions.ToString(true);
+                string valid = Conversions.ToString(true);
                 j0 = 0;
                 do
                 {
@@ -338,16 +338,16 @@ namespace BigBingoCard
                     // are compared; any repeated value in a group rejects the whole card. Values
                     // in different groups are not compared against each other.
                     if ((decimal.Compare(EditCardArray[1 + j0 * 5].Value, EditCardArray[2 + j0 * 5].Value) == 0 | decimal.Compare(EditCardArray[1 + j0 * 5].Value, EditCardArray[3 + j0 * 5].Value) == 0 | decimal.Compare(EditCardArray[1 + j0 * 5].Value, EditCardArray[4 + j0 * 5].Value) == 0 | decimal.Compare(EditCardArray[1 + j0 * 5].Value, EditCardArray[5 + j0 * 5].Value) == 0))
-                        v = Conversions.ToString(false);
+                        valid = Conversions.ToString(false);
                     if ((decimal.Compare(EditCardArray[2 + j0 * 5].Value, EditCardArray[3 + j0 * 5].Value) == 0 | decimal.Compare(EditCardArray[2 + j0 * 5].Value, EditCardArray[4 + j0 * 5].Value) == 0 | decimal.Compare(EditCardArray[2 + j0 * 5].Value, EditCardArray[5 + j0 * 5].Value) == 0))
-                        v = Conversions.ToString(false);
+                        valid = Conversions.ToString(false);
                     if ((decimal.Compare(EditCardArray[3 + j0 * 5].Value, EditCardArray[4 + j0 * 5].Value) == 0 | decimal.Compare(EditCardArray[3 + j0 * 5].Value, EditCardArray[5 + j0 * 5].Value) == 0))
-                        v = Conversions.ToString(false);
+                        valid = Conversions.ToString(false);
                     if ((decimal.Compare(EditCardArray[4 + j0 * 5].Value, EditCardArray[5 + j0 * 5].Value) == 0))
-                        v = Conversions.ToString(false);
+                        valid = Conversions.ToString(false);
                     j0 = (j0 + 1);
                 } while (j0 <= 4);
-                if (Conversions.ToBoolean(v))
+                if (Conversions.ToBoolean(valid))
                 {
                     j0 = 1;
                     do
@@ -542,7 +542,7 @@ namespace BigBingoCard
         {
             checked
             {
-                int level = 1;
+                int position = 1;
                 if (StringType.StrCmp(filename, "", false) != 0)
                 {
                     RTB_Temp.Clear();
@@ -560,15 +560,15 @@ namespace BigBingoCard
                         {
                             // Reads two digits at a time. A non-numeric pair or a file that is too
                             // short makes the conversion throw an exception.
-                            int val = Conversions.ToInteger(Strings.Mid(RTB_Temp.Text, level, 2));
+                            int val = Conversions.ToInteger(Strings.Mid(RTB_Temp.Text, position, 2));
                             if (val != 99)
                                 LabelArray[j + i * 25].Text = Conversions.ToString(val);
                             ToolTip1.SetToolTip(LabelArray[j + i * 25], "Card No." + (i + 1).ToString());
-                            level = (level + 2);
+                            position = (position + 2);
                         };
                         // Skips one character per card line. The RichTextBox keeps each line break
                         // as a single character after loading, so one is enough.
-                        level = (level + 1);
+                        position = (position + 1);
                     }
                 }
                 return null;

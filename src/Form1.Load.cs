@@ -67,8 +67,8 @@ namespace BigBingoCard
             {
                 RandomAllCards.PerformClick();
             }
-            string p = "MirolixBingo";
-            DapiStart(ref p);
+            string AppName = "MirolixBingo";
+            DapiStart(ref AppName);
             LoadGames();
             // Reset and the combo box selections run after the games are loaded, so they act on
             // the restored data.
