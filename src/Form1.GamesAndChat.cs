@@ -584,7 +584,7 @@ namespace BigBingoCard
                         i = i + 2;
                     }
                     // Skips the one character that ends each card's block of 50 digits.
-                    i = i + 1; // Skips the costs card letter
+                    i = i + 1;
                 }
 
                 //Turns on game options and turns off other options

@@ -32,8 +32,8 @@ namespace BigBingoCard
             // loads virtual B I N G O list where we have real labels
             LabelArray   = new Label[251];
 
-            // Sized 51, so indexes up to 50 are valid even though only some UserLabel properties
-            // are declared in this file.
+            // Sized 51, so indexes up to 50 are valid; the 50 UserLabel properties are declared
+            // here and in Form1.GameControls.cs.
             UserLabelArray = new Label[51];
 
             // Sized 11, so check box indexes 0 through 10 are valid.
@@ -871,8 +871,8 @@ namespace BigBingoCard
         }
         
         /// <summary>
-        /// The UserLabel properties are declared out of numeric order and do not cover every index.
-        /// Only the numbers shown here exist as properties.
+        /// The UserLabel properties are declared out of numeric order, some here and the rest in
+        /// Form1.GameControls.cs.
         /// </summary>
         virtual internal Label UserLabel23 {
             get {

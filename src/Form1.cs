@@ -65,7 +65,7 @@ namespace BigBingoCard
 		/// </summary>
 		private IContainer components;
         /// <summary>
-        /// This array is separate from the individual label fields below. Its order and length
+        /// This array is separate from the individual Label properties. Its order and length
         /// decide which label an index refers to, so it must stay in step with the controls it
         /// holds.
         /// </summary>
@@ -76,13 +76,13 @@ namespace BigBingoCard
         /// </summary>
         private Label[] UserLabelArray;
         /// <summary>
-        /// This groups the CB_Card check boxes so they can be looped over. There are ten CB_Card
-        /// fields below.
+        /// This groups the CB_Card check boxes so they can be looped over. There are ten, CB_Card1
+        /// to CB_Card10.
         /// </summary>
         private CheckBox[] CBCardArray;
         /// <summary>
-        /// This groups the NUDEditCard controls for indexed access. There are twenty-five of them
-        /// below, numbered 1 to 25.
+        /// This groups the NUDEditCard controls for indexed access. There are twenty-five of them,
+        /// numbered 1 to 25.
         /// </summary>
         private NumericUpDown[] EditCardArray;
         private int loaded;
