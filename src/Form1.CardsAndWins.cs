@@ -117,8 +117,7 @@ namespace BigBingoCard
                         LabelArray[i + 18].BackColor = Color.Red;
                         LabelArray[i + 24].BackColor = Color.Red;
                     }
-                    i = (i + 24);
-                    i = (i + 1);
+                    i = (i + 25);
                 }
                 while (i <= 226);
                 // Anti-diagonal: starting at the top right (5) with step 4 gives 5, 9, 13, 17, 21;
@@ -139,8 +138,7 @@ namespace BigBingoCard
                         LabelArray[i + 12].BackColor = Color.Red;
                         LabelArray[i + 16].BackColor = Color.Red;
                     }
-                    i = (i + 24);
-                    i = (i + 1);
+                    i = (i + 25);
                 }
                 while (i <= 231);
                 // Checking for wins runs after the whole board has been recoloured, because the
