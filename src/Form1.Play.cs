@@ -96,15 +96,11 @@ namespace BigBingoCard
 								}
 								ptr = ptr + 1;
 							} while (ptr <= 25);
-							string HostName;
-							string Message;
-							{
-								HostName = Lable_Hostname.Text;
-								Message = RTB_Temp.Text;
-								DapiESP(ref HostName, ref Message, 5000);
-								RTB_Temp.Text = Message;
-								Lable_Hostname.Text = HostName;
-							}
+							string HostName = Lable_Hostname.Text;
+							string Message = RTB_Temp.Text;
+							DapiESP(ref HostName, ref Message, 5000);
+							RTB_Temp.Text = Message;
+							Lable_Hostname.Text = HostName;
 							// GetNumbers looks for this exact text in the chat to find the game
 							// the cards were sent in. Only the last card sent is kept.
 							LastCard = RTB_Temp.Text;
@@ -384,14 +380,10 @@ namespace BigBingoCard
 			}
 			else
 			{
-				string HostName;
-				string Message;
-				{
-					HostName = Lable_Hostname.Text;
-					Message = "**** JACKPOT ****";
-					DapiESP(ref HostName, ref Message, 5000);
-					Lable_Hostname.Text = HostName;
-				}
+				string HostName = Lable_Hostname.Text;
+				string Message = "**** JACKPOT ****";
+				DapiESP(ref HostName, ref Message, 5000);
+				Lable_Hostname.Text = HostName;
 				if (JPcalls <= 0)
 				{
 					Timer3.Enabled = false;
@@ -413,14 +405,10 @@ namespace BigBingoCard
 			}
 			else
 			{
-				string HostName;
-				string Message;
-				{
-					HostName = Lable_Hostname.Text;
-					Message = "**** BINGO ****";
-					DapiESP(ref HostName, ref Message, 5000);
-					Lable_Hostname.Text = HostName;
-				}
+				string HostName = Lable_Hostname.Text;
+				string Message = "**** BINGO ****";
+				DapiESP(ref HostName, ref Message, 5000);
+				Lable_Hostname.Text = HostName;
 				if (bingocalls <= 0)
 				{
 					ESPing = false;
